@@ -38,7 +38,6 @@ namespace Narwhal.Fe.GlobalAdminHost.Infrastructure
         /// </summary>
         public override async Task<IEnumerable<NavigationModel>> ListAllNavigations()
         {
-            var absPath = _httpContextAccessor.HttpContext.Request.Path;
             var url = _httpContextAccessor.HttpContext.Request.Query["url"];
             // A new list is built on each call, but the entries are shared static instances. Any
             // change to one entry is seen by every request.
@@ -77,8 +76,7 @@ namespace Narwhal.Fe.GlobalAdminHost.Infrastructure
             // The list order and each entry's ParentCode, Order and rights are passed unchanged.
             // Adding a child without its root here leaves its ParentCode pointing at an entry that
             // is not in the list.
-            var result = ConvertFromBsdNavigation(lstNavs, url);
-            return result;
+            return ConvertFromBsdNavigation(lstNavs, url);
         }
     }
 }
