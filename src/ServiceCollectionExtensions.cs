@@ -1,7 +1,6 @@
 #nullable enable
 using Microsoft.Extensions.DependencyInjection;
 using Narwhal.Fe.GlobalAdminHost.Infrastructure;
-using Narwhal.Fe.InfrastructureMvc.Business;
 using Narwhal.Fe.InfrastructureMvc.Business.Infrastructure;
 
 namespace Narwhal.Fe.GlobalAdminHost;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using SERP.Identity.DB;
-using Narwhal.Fe.GlobalAdminHost.Infrastructure.NavigationConstants;
 
 namespace Narwhal.Fe.GlobalAdminHost.Infrastructure.NavigationConstants
 {
